@@ -22,5 +22,41 @@ public partial class FormSc3 : Form
     private static HttpListener Listener = null;
     private static Random randomNumber = new Random();
     private delegate void SetTextCallback(string text);
+
+    public FormSc3()
+    {
+        InitializeComponent();
+    }
+
+    private void chkSeparatePanel1_CheckedChanged(object sender, EventArgs e)
+    {
+        FormSc4 frm = (FormSc4)Application.OpenForms["FormSc4"];
+        if (chkSeparatePanel1.Checked)
+        {
+            frm = new FormSc4();
+            // Its FormClosed unticks this box; out of the lookup by then, it is not closed twice.
+            frm.FormClosing += delegate { frm.Name = ""; };
+            frm.Show();
+        }
+        else if (frm != null)
+        {
+            frm.Close();
+        }
+        btnSeparete1Max.Enabled = chkSeparatePanel1.Checked;
+        btnSeparete1Min.Enabled = chkSeparatePanel1.Checked;
+    }
+
+    private void btnSeparete1Max_Click(object sender, EventArgs e)
+    {
+        FormSc4 frm = (FormSc4)Application.OpenForms["FormSc4"];
+        frm.panel27.Visible = false;
+        frm.WindowState = FormWindowState.Maximized;
+    }
+
+    private void btnSeparete1Min_Click(object sender, EventArgs e)
+    {
+        FormSc4 frm = (FormSc4)Application.OpenForms["FormSc4"];
+        frm.WindowState = FormWindowState.Minimized;
+    }
 }
 }
