@@ -34,7 +34,8 @@ public partial class FormSc3 : Form
         if (chkSeparatePanel1.Checked)
         {
             frm = new FormSc4();
-            // Its FormClosed unticks this box; out of the lookup by then, it is not closed twice.
+            // Its FormClosed unticks this box: renamed once it is closing, the lookup above no
+            // longer finds it, so that untick does not close it a second time.
             frm.FormClosing += delegate { frm.Name = ""; };
             frm.Show();
         }

@@ -40,6 +40,14 @@ namespace SolneVan.Tests
             return done();
         }
 
+        private void AssertClosedAndConsoleReset(FormSc4 zoom)
+        {
+            Assert.True(zoom.IsDisposed);
+            Assert.False(console.chkSeparatePanel1.Checked);
+            Assert.False(console.btnSeparete1Max.Enabled);
+            Assert.False(console.btnSeparete1Min.Enabled);
+        }
+
         [Fact]
         public void ZoomScreenLoadsAResourceFontWithoutErrorBox()
         {
@@ -84,10 +92,8 @@ namespace SolneVan.Tests
 
             console.chkSeparatePanel1.Checked = false;
 
-            Assert.True(zoom.IsDisposed);
+            AssertClosedAndConsoleReset(zoom);
             Assert.Null(OpenZoomScreen());
-            Assert.False(console.btnSeparete1Max.Enabled);
-            Assert.False(console.btnSeparete1Min.Enabled);
         }
 
         [Fact]
@@ -101,11 +107,8 @@ namespace SolneVan.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(zoom.pictureBox61, new object[] { EventArgs.Empty });
 
-            Assert.True(zoom.IsDisposed);
+            AssertClosedAndConsoleReset(zoom);
             Assert.Equal(1, closings);
-            Assert.False(console.chkSeparatePanel1.Checked);
-            Assert.False(console.btnSeparete1Max.Enabled);
-            Assert.False(console.btnSeparete1Min.Enabled);
         }
 
         [Fact]
