@@ -11,6 +11,12 @@ namespace SolneVan
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing)
+            {
+                MYpfc.Dispose();
+                gdiFonts.ForEach(fh => RemoveFontMemResourceEx(fh));
+                pinnedFonts.ForEach(handle => handle.Free());
+            }
         }
 
         private void InitializeComponent()

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Text;
 using System.Runtime.InteropServices;
@@ -16,11 +17,27 @@ namespace SolneVan
         private static extern IntPtr AddFontMemResourceEx(IntPtr pbFont, uint cbFont, IntPtr pdv,
            [In] ref uint pcFonts);
 
+        [DllImport("gdi32.dll")]
+        private static extern bool RemoveFontMemResourceEx(IntPtr fh);
+
         /// <summary>
         /// Load takes family index 3 from this collection, so adding or removing fonts below can
         /// change which face the clock and scores get.
         /// </summary>
         PrivateFontCollection MYpfc = new PrivateFontCollection();
+
+        /// <summary>
+        /// MYpfc reads each font from its bytes for as long as it lives, so Pin keeps them in place
+        /// until Dispose, which also removes the GDI fonts.
+        /// </summary>
+        List<GCHandle> pinnedFonts = new List<GCHandle>();
+        List<IntPtr> gdiFonts = new List<IntPtr>();
+
+        byte[] Pin(byte[] font)
+        {
+            pinnedFonts.Add(GCHandle.Alloc(font, GCHandleType.Pinned));
+            return font;
+        }
 
         public FormSc4()
         {
@@ -28,46 +45,45 @@ namespace SolneVan
             try
             {
                 uint noFonts = 0;
-                // Each fixed block pins the resource bytes so the pointer stays valid for both
-                // calls.
+                // Each fixed block takes the address of bytes that Pin keeps in place.
                 unsafe
                 {
-                    fixed (byte* fptr = Properties.Resources.scoreboard)
+                    fixed (byte* fptr = Pin(Properties.Resources.scoreboard))
                     {
                         MYpfc.AddMemoryFont((IntPtr)fptr, Properties.Resources.scoreboard.Length);
                         // noFonts is overwritten by each call and never read afterwards.
-                        AddFontMemResourceEx((IntPtr)fptr, (uint)Properties.Resources.scoreboard.Length,
-                            IntPtr.Zero, ref noFonts);
+                        gdiFonts.Add(AddFontMemResourceEx((IntPtr)fptr, (uint)Properties.Resources.scoreboard.Length,
+                            IntPtr.Zero, ref noFonts));
                     }
-                    fixed (byte* fptr = Properties.Resources._24_LED)
+                    fixed (byte* fptr = Pin(Properties.Resources._24_LED))
                     {
                         MYpfc.AddMemoryFont((IntPtr)fptr, Properties.Resources._24_LED.Length);
-                        AddFontMemResourceEx((IntPtr)fptr, (uint)Properties.Resources._24_LED.Length,
-                            IntPtr.Zero, ref noFonts);
+                        gdiFonts.Add(AddFontMemResourceEx((IntPtr)fptr, (uint)Properties.Resources._24_LED.Length,
+                            IntPtr.Zero, ref noFonts));
                     }
-                    fixed (byte* fptr = Properties.Resources.LCDPHONE)
+                    fixed (byte* fptr = Pin(Properties.Resources.LCDPHONE))
                     {
                         MYpfc.AddMemoryFont((IntPtr)fptr, Properties.Resources.LCDPHONE.Length);
-                        AddFontMemResourceEx((IntPtr)fptr, (uint)Properties.Resources.LCDPHONE.Length,
-                            IntPtr.Zero, ref noFonts);
+                        gdiFonts.Add(AddFontMemResourceEx((IntPtr)fptr, (uint)Properties.Resources.LCDPHONE.Length,
+                            IntPtr.Zero, ref noFonts));
                     }
-                    fixed (byte* fptr = Properties.Resources.Digit)
+                    fixed (byte* fptr = Pin(Properties.Resources.Digit))
                     {
                         MYpfc.AddMemoryFont((IntPtr)fptr, Properties.Resources.Digit.Length);
-                        AddFontMemResourceEx((IntPtr)fptr, (uint)Properties.Resources.Digit.Length,
-                            IntPtr.Zero, ref noFonts);
+                        gdiFonts.Add(AddFontMemResourceEx((IntPtr)fptr, (uint)Properties.Resources.Digit.Length,
+                            IntPtr.Zero, ref noFonts));
                     }
-                    fixed (byte* fptr = Properties.Resources.Aachen_Regular)
+                    fixed (byte* fptr = Pin(Properties.Resources.Aachen_Regular))
                     {
                         MYpfc.AddMemoryFont((IntPtr)fptr, Properties.Resources.Aachen_Regular.Length);
-                        AddFontMemResourceEx((IntPtr)fptr, (uint)Properties.Resources.Aachen_Regular.Length,
-                            IntPtr.Zero, ref noFonts);
+                        gdiFonts.Add(AddFontMemResourceEx((IntPtr)fptr, (uint)Properties.Resources.Aachen_Regular.Length,
+                            IntPtr.Zero, ref noFonts));
                     }
-                    fixed (byte* fptr = Properties.Resources.Digital_Dismay)
+                    fixed (byte* fptr = Pin(Properties.Resources.Digital_Dismay))
                     {
                         MYpfc.AddMemoryFont((IntPtr)fptr, Properties.Resources.Digital_Dismay.Length);
-                        AddFontMemResourceEx((IntPtr)fptr, (uint)Properties.Resources.Digital_Dismay.Length,
-                            IntPtr.Zero, ref noFonts);
+                        gdiFonts.Add(AddFontMemResourceEx((IntPtr)fptr, (uint)Properties.Resources.Digital_Dismay.Length,
+                            IntPtr.Zero, ref noFonts));
                     }
                 }
             }

@@ -1,8 +1,8 @@
 /*
- * Stand-in for gdi32.dll's AddFontMemResourceEx under Mono, which maps gdi32.dll to libgdiplus
- * and finds no such function there. Under Mono, labels draw through libgdiplus, not GDI, so there
- * is no GDI font table to add to: this only answers as Windows would, with a handle and the count
- * of fonts in the image.
+ * Stand-in for gdi32.dll's AddFontMemResourceEx and RemoveFontMemResourceEx under Mono, which
+ * maps gdi32.dll to libgdiplus and finds no such functions there. Under Mono, labels draw through
+ * libgdiplus, not GDI, so there is no GDI font table to add to: this only answers as Windows would,
+ * with a handle and the count of fonts in the image.
  */
 #include <stddef.h>
 #include <stdint.h>
@@ -19,4 +19,10 @@ void *AddFontMemResourceEx(void *pbFont, uint32_t cbFont, void *pdv, uint32_t *p
     else
         *pcFonts = 1;
     return *pcFonts ? pbFont : NULL;
+}
+
+/* Nothing was added to a font table, so removing only checks that there is a handle. */
+int RemoveFontMemResourceEx(void *fh)
+{
+    return fh != NULL;
 }
