@@ -127,7 +127,6 @@ namespace SolneVan
             }
             catch
             {
-                ;
             }
         }
     }
